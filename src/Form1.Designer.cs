@@ -562,15 +562,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Timer1_Tick;
 				if (_Timer1 != null)
 				{
-					_Timer1.Tick -= value2;
+					_Timer1.Tick -= Timer1_Tick;
 				}
 				_Timer1 = value;
 				if (_Timer1 != null)
 				{
-					_Timer1.Tick += value2;
+					_Timer1.Tick += Timer1_Tick;
 				}
 			}
 		}
@@ -706,15 +705,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value2;
+					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value2;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -760,15 +758,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= value2;
+					_Button2.Click -= Button2_Click;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += value2;
+					_Button2.Click += Button2_Click;
 				}
 			}
 		}
@@ -784,15 +781,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button6_Click;
 				if (_Button6 != null)
 				{
-					_Button6.Click -= value2;
+					_Button6.Click -= Button6_Click;
 				}
 				_Button6 = value;
 				if (_Button6 != null)
 				{
-					_Button6.Click += value2;
+					_Button6.Click += Button6_Click;
 				}
 			}
 		}
@@ -808,15 +804,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button5_Click;
 				if (_Button5 != null)
 				{
-					_Button5.Click -= value2;
+					_Button5.Click -= Button5_Click;
 				}
 				_Button5 = value;
 				if (_Button5 != null)
 				{
-					_Button5.Click += value2;
+					_Button5.Click += Button5_Click;
 				}
 			}
 		}
@@ -832,15 +827,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button4_Click;
 				if (_Button4 != null)
 				{
-					_Button4.Click -= value2;
+					_Button4.Click -= Button4_Click;
 				}
 				_Button4 = value;
 				if (_Button4 != null)
 				{
-					_Button4.Click += value2;
+					_Button4.Click += Button4_Click;
 				}
 			}
 		}
@@ -871,15 +865,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button3_Click_1;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= value2;
+					_Button3.Click -= Button3_Click_1;
 				}
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += value2;
+					_Button3.Click += Button3_Click_1;
 				}
 			}
 		}
@@ -895,15 +888,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = ProgressBar1_Click;
 				if (_ProgressBar1 != null)
 				{
-					_ProgressBar1.Click -= value2;
+					_ProgressBar1.Click -= ProgressBar1_Click;
 				}
 				_ProgressBar1 = value;
 				if (_ProgressBar1 != null)
 				{
-					_ProgressBar1.Click += value2;
+					_ProgressBar1.Click += ProgressBar1_Click;
 				}
 			}
 		}
@@ -919,15 +911,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button7_Click;
 				if (_Button7 != null)
 				{
-					_Button7.Click -= value2;
+					_Button7.Click -= Button7_Click;
 				}
 				_Button7 = value;
 				if (_Button7 != null)
 				{
-					_Button7.Click += value2;
+					_Button7.Click += Button7_Click;
 				}
 			}
 		}
@@ -943,15 +934,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button8_Click;
 				if (_Button8 != null)
 				{
-					_Button8.Click -= value2;
+					_Button8.Click -= Button8_Click;
 				}
 				_Button8 = value;
 				if (_Button8 != null)
 				{
-					_Button8.Click += value2;
+					_Button8.Click += Button8_Click;
 				}
 			}
 		}
@@ -967,15 +957,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button9_Click;
 				if (_Button9 != null)
 				{
-					_Button9.Click -= value2;
+					_Button9.Click -= Button9_Click;
 				}
 				_Button9 = value;
 				if (_Button9 != null)
 				{
-					_Button9.Click += value2;
+					_Button9.Click += Button9_Click;
 				}
 			}
 		}
@@ -991,15 +980,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button19_Click;
 				if (_Button19 != null)
 				{
-					_Button19.Click -= value2;
+					_Button19.Click -= Button19_Click;
 				}
 				_Button19 = value;
 				if (_Button19 != null)
 				{
-					_Button19.Click += value2;
+					_Button19.Click += Button19_Click;
 				}
 			}
 		}
@@ -1015,15 +1003,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button18_Click;
 				if (_Button18 != null)
 				{
-					_Button18.Click -= value2;
+					_Button18.Click -= Button18_Click;
 				}
 				_Button18 = value;
 				if (_Button18 != null)
 				{
-					_Button18.Click += value2;
+					_Button18.Click += Button18_Click;
 				}
 			}
 		}
@@ -1039,15 +1026,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button17_Click;
 				if (_Button17 != null)
 				{
-					_Button17.Click -= value2;
+					_Button17.Click -= Button17_Click;
 				}
 				_Button17 = value;
 				if (_Button17 != null)
 				{
-					_Button17.Click += value2;
+					_Button17.Click += Button17_Click;
 				}
 			}
 		}
@@ -1063,15 +1049,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button16_Click;
 				if (_Button16 != null)
 				{
-					_Button16.Click -= value2;
+					_Button16.Click -= Button16_Click;
 				}
 				_Button16 = value;
 				if (_Button16 != null)
 				{
-					_Button16.Click += value2;
+					_Button16.Click += Button16_Click;
 				}
 			}
 		}
@@ -1087,15 +1072,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button15_Click;
 				if (_Button15 != null)
 				{
-					_Button15.Click -= value2;
+					_Button15.Click -= Button15_Click;
 				}
 				_Button15 = value;
 				if (_Button15 != null)
 				{
-					_Button15.Click += value2;
+					_Button15.Click += Button15_Click;
 				}
 			}
 		}
@@ -1111,15 +1095,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button14_Click;
 				if (_Button14 != null)
 				{
-					_Button14.Click -= value2;
+					_Button14.Click -= Button14_Click;
 				}
 				_Button14 = value;
 				if (_Button14 != null)
 				{
-					_Button14.Click += value2;
+					_Button14.Click += Button14_Click;
 				}
 			}
 		}
@@ -1135,15 +1118,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button13_Click;
 				if (_Button13 != null)
 				{
-					_Button13.Click -= value2;
+					_Button13.Click -= Button13_Click;
 				}
 				_Button13 = value;
 				if (_Button13 != null)
 				{
-					_Button13.Click += value2;
+					_Button13.Click += Button13_Click;
 				}
 			}
 		}
@@ -1159,15 +1141,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button12_Click;
 				if (_Button12 != null)
 				{
-					_Button12.Click -= value2;
+					_Button12.Click -= Button12_Click;
 				}
 				_Button12 = value;
 				if (_Button12 != null)
 				{
-					_Button12.Click += value2;
+					_Button12.Click += Button12_Click;
 				}
 			}
 		}
@@ -1183,15 +1164,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button11_Click;
 				if (_Button11 != null)
 				{
-					_Button11.Click -= value2;
+					_Button11.Click -= Button11_Click;
 				}
 				_Button11 = value;
 				if (_Button11 != null)
 				{
-					_Button11.Click += value2;
+					_Button11.Click += Button11_Click;
 				}
 			}
 		}
@@ -1207,15 +1187,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button10_Click;
 				if (_Button10 != null)
 				{
-					_Button10.Click -= value2;
+					_Button10.Click -= Button10_Click;
 				}
 				_Button10 = value;
 				if (_Button10 != null)
 				{
-					_Button10.Click += value2;
+					_Button10.Click += Button10_Click;
 				}
 			}
 		}
@@ -1246,15 +1225,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button20_Click;
 				if (_Button20 != null)
 				{
-					_Button20.Click -= value2;
+					_Button20.Click -= Button20_Click;
 				}
 				_Button20 = value;
 				if (_Button20 != null)
 				{
-					_Button20.Click += value2;
+					_Button20.Click += Button20_Click;
 				}
 			}
 		}
@@ -1285,15 +1263,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Label9_Click;
 				if (_Label9 != null)
 				{
-					_Label9.Click -= value2;
+					_Label9.Click -= Label9_Click;
 				}
 				_Label9 = value;
 				if (_Label9 != null)
 				{
-					_Label9.Click += value2;
+					_Label9.Click += Label9_Click;
 				}
 			}
 		}
@@ -1399,15 +1376,14 @@ namespace _GUI_evreRo
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button21_Click;
 				if (_Button21 != null)
 				{
-					_Button21.Click -= value2;
+					_Button21.Click -= Button21_Click;
 				}
 				_Button21 = value;
 				if (_Button21 != null)
 				{
-					_Button21.Click += value2;
+					_Button21.Click += Button21_Click;
 				}
 			}
 		}
