@@ -152,15 +152,11 @@ namespace _GUI_evreRo
 		public Form1()
 		{
 			Load += Form1_Load;
-			List<WeakReference> obj = __ENCList;
-			checked
+			lock (__ENCList)
 			{
-				lock (obj)
-				{
-					__ENCList.Add(new WeakReference(this));
-				}
-				InitializeComponent();
+				__ENCList.Add(new WeakReference(this));
 			}
+			InitializeComponent();
 		}
 
 		[DebuggerNonUserCode]
